@@ -1,8 +1,6 @@
-using UnityEngine;
-
 public static class Logger
 {
 	public const bool DEBUG = true;
 
-	public static void Log(string message) { Debug.Log(message); }
+	public static void Log(string message) { UnityEngine.Debug.Log(message); }
 }

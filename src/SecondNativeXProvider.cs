@@ -54,9 +54,11 @@ public class SecondNativeXProvider : MonoBehaviour, IProvider, IVideoAds
 		// показать видео которое дает подкрепление
 		public void ShowVideoForCoin()
 		{
-			// With no NativeXProvider this does nothing and raises none of the video events.
-			if(nativeX != null)
-				nativeX.ShowSecondVideoForCoin();
+			int reward = nativeX != null ? nativeX.ShowSecondVideoForCoin() : 0;
+			if(reward > 0)
+				VideoWatchedWithSuccessEvent?.Invoke(reward);
+			else
+				FailWhileWathchingVideoEvent?.Invoke();
 		}
 
         public PMVideoAvailability Availability { get { return PMVideoAvailability.after_cache; } }

@@ -5,14 +5,11 @@ namespace UnityEngine
 {
 	public class Object
 	{
-		static readonly List<Object> scene = new List<Object>(); // every object created so far
+		static readonly List<Object> scene = new();
 
 		public Object() { scene.Add(this); }
 
-		public static Object FindObjectOfType(System.Type type)
-		{
-			return scene.Find(type.IsInstanceOfType);
-		}
+		public static Object FindObjectOfType(System.Type type) { return scene.Find(type.IsInstanceOfType); }
 	}
 
 	public class Transform
@@ -22,7 +19,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Object
 	{
-		public Transform transform = new Transform();
+		public Transform transform = new();
 	}
 
 	public static class Debug

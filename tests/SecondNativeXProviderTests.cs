@@ -7,12 +7,15 @@ public class SecondNativeXProviderTests
 	{
 		new NativeXProvider();
 		var ads = new SecondNativeXProvider();
+		var reports = "";
+		ads.VideoWatchedWithSuccessEvent += value => reports += value;
+		ads.FailWhileWathchingVideoEvent += () => reports += "fail ";
 		Assert.False(ads.IsVideoAvailable());
 		ads.Initialize(null, null);
-		Assert.False(ads.IsVideoAvailable());
-		NativeX.FetchAd("Second Video");
+		ads.ShowVideoForCoin();
+		NativeX.FetchAd("Second Video", 5);
 		Assert.True(ads.IsVideoAvailable());
 		ads.ShowVideoForCoin();
-		Assert.False(ads.IsVideoAvailable());
+		Assert.Equal("fail 5", reports);
 	}
 }
